@@ -3,6 +3,13 @@ using UnityEngine;
 [System.Serializable]
 public partial class SkyBoxChange : MonoBehaviour {
 
+	public int skybox_number;
+	public Material sunnySkybox;
+	public Material weatherSkybox;
+	public Material nightSkybox;
+	public Material eveningSkybox;
+	public GameObject MoonLight;
+
 	public virtual void  Start () {
 		// Random.Range with int arguments excludes the maximum, so this yields 0 to 3, one value
 		// per sky branch below.
