@@ -24,10 +24,10 @@ public class AdCaller : MonoBehaviour {
 			banner_InGame = true;
 		}
 
-		ShowInt ();
+		RequestInterstitial ();
 	}
 
-	void ShowInt()
+	void RequestInterstitial()
 	{
 		
 			this.interstitial = new InterstitialAd ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
