@@ -16,7 +16,7 @@ public class AdCaller : MonoBehaviour {
 		HZVideoAd.fetch ("default");
 
 		// The banner is requested only on scene 0, and only while banner_InGame is false.
-		if (!(banner_InGame == true) && Application.loadedLevel == 0) {
+		if (!banner_InGame && Application.loadedLevel == 0) {
 			BannerView bannerView = new BannerView ("YOUR_ADMOB_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
 			AdRequest request = new AdRequest.Builder ().Build ();
 			bannerView.LoadAd (request);
